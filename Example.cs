@@ -1,0 +1,12 @@
+public class Example
+{
+	public static void Main()
+	{
+		AdmobInterstitial ad = new AdmobInterstitial();
+		ad.Awake();
+		for (int frame = 0; frame < 3; frame++)
+		{
+			ad.Update();
+		}
+	}
+}
