@@ -17,10 +17,10 @@ public class AdmobInterstitial : MonoBehaviour
 
 	public virtual void Awake()
 	{
-		AdmobInterstitial.s_Controller = this;
+		s_Controller = this;
 		// Awake creates the Java bridge and requests the load, so Update can assume jo is set.
 		jo = new AndroidJavaObject("com.example.googleplayplugin.playads");
-		jo.Call("playintads", AdmobInterstitial.InterUnit_Id);
+		jo.Call("playintads", InterUnit_Id);
 	}
 
 	public virtual void Update()
