@@ -27,7 +27,7 @@ public class AdmobInterstitial : MonoBehaviour
 	{
 		// The loaded check is sent to the Java object every frame; clearing bol_ before displaying
 		// ensures the advert is shown at most once per component instance.
-		if (jo.Call<bool>("isInterstitialLoaded") && bol_ == true)
+		if (jo.Call<bool>("isInterstitialLoaded") && bol_)
 		{
 			bol_ = false;
 			jo.Call("displayInterstitial");
